@@ -24,14 +24,14 @@ namespace Selvato.Server.Sdk.Dotnet {
     public static pb::MessageParser<APICallRequest> Parser { get { return _parser; } }
 
     /// <summary>
-    /// Index 13 is this message's position among the top-level messages of the descriptor file.
+    /// Index 1 is this message's position among the top-level messages of the descriptor file.
     /// Reordering or inserting messages in that file moves the index, and this getter would then
     /// return another message's descriptor.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::Selvato.Server.Sdk.Dotnet.SelvatoAnalyticsReflection.Descriptor.MessageTypes[13]; }
+      get { return global::Selvato.Server.Sdk.Dotnet.SelvatoAnalyticsReflection.Descriptor.MessageTypes[1]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -167,7 +167,7 @@ namespace Selvato.Server.Sdk.Dotnet {
     /// The default is the enum member that is treated as unset: it is never serialized or merged,
     /// and it is left out of the hash.
     /// </summary>
-    private global::Selvato.Server.Sdk.Dotnet.EgressSourceType sourceType_ = global::Selvato.Server.Sdk.Dotnet.EgressSourceType.EgressWebsite;
+    private global::Selvato.Server.Sdk.Dotnet.EgressSourceType sourceType_ = global::Selvato.Server.Sdk.Dotnet.EgressSourceType.Web;
     [DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::Selvato.Server.Sdk.Dotnet.EgressSourceType SourceType {
@@ -608,7 +608,7 @@ namespace Selvato.Server.Sdk.Dotnet {
       if (EgressId.Length != 0) hash ^= EgressId.GetHashCode();
       if (RoomId.Length != 0) hash ^= RoomId.GetHashCode();
       if (RoomName.Length != 0) hash ^= RoomName.GetHashCode();
-      if (SourceType != global::Selvato.Server.Sdk.Dotnet.EgressSourceType.EgressWebsite) hash ^= SourceType.GetHashCode();
+      if (SourceType != global::Selvato.Server.Sdk.Dotnet.EgressSourceType.Web) hash ^= SourceType.GetHashCode();
       if (Status != global::Selvato.Server.Sdk.Dotnet.EgressStatus.EgressStarting) hash ^= Status.GetHashCode();
       if (StartedAt != 0L) hash ^= StartedAt.GetHashCode();
       if (EndedAt != 0L) hash ^= EndedAt.GetHashCode();
@@ -748,7 +748,7 @@ namespace Selvato.Server.Sdk.Dotnet {
         output.WriteRawTag(200, 1);
         output.WriteBool(BackupStorageUsed);
       }
-      if (SourceType != global::Selvato.Server.Sdk.Dotnet.EgressSourceType.EgressWebsite) {
+      if (SourceType != global::Selvato.Server.Sdk.Dotnet.EgressSourceType.Web) {
         output.WriteRawTag(208, 1);
         output.WriteEnum((int) SourceType);
       }
@@ -788,7 +788,7 @@ namespace Selvato.Server.Sdk.Dotnet {
       if (RoomName.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(RoomName);
       }
-      if (SourceType != global::Selvato.Server.Sdk.Dotnet.EgressSourceType.EgressWebsite) {
+      if (SourceType != global::Selvato.Server.Sdk.Dotnet.EgressSourceType.Web) {
         // SourceType is field 26, so its tag needs two bytes, even though it is declared before
         // Status, whose tag needs one.
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) SourceType);
@@ -885,7 +885,7 @@ namespace Selvato.Server.Sdk.Dotnet {
       if (other.RoomName.Length != 0) {
         RoomName = other.RoomName;
       }
-      if (other.SourceType != global::Selvato.Server.Sdk.Dotnet.EgressSourceType.EgressWebsite) {
+      if (other.SourceType != global::Selvato.Server.Sdk.Dotnet.EgressSourceType.Web) {
         SourceType = other.SourceType;
       }
       if (other.Status != global::Selvato.Server.Sdk.Dotnet.EgressStatus.EgressStarting) {

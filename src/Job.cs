@@ -489,8 +489,8 @@ namespace Selvato.Server.Sdk.Dotnet {
       if (other.Deployment.Length != 0) {
         Deployment = other.Deployment;
       }
-      // Entries from other are added into this map; the map is never replaced as a whole.
-      attributes_.Add(other.attributes_);
+      // Entries from other replace those with the same key here; the map is never replaced as a whole.
+      attributes_.MergeFrom(other.attributes_);
       if (other.EnableRedaction != false) {
         EnableRedaction = other.EnableRedaction;
       }

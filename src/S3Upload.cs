@@ -470,7 +470,7 @@ public sealed class S3Upload : pb::IMessage<S3Upload>
       ForcePathStyle = other.ForcePathStyle;
     }
     // Keys present in both maps take other's value. Keys found only here are kept.
-    metadata_.Add(other.metadata_);
+    metadata_.MergeFrom(other.metadata_);
     if (other.Tagging.Length != 0) {
       Tagging = other.Tagging;
     }

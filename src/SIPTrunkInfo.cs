@@ -140,10 +140,10 @@ namespace Selvato.Server.Sdk.Dotnet
         /// <summary>Field number for the "transport" field.</summary>
         public const int TransportFieldNumber = 13;
         /// <summary>
-        /// SipTransportAuto is treated as the default. It is never written, and a merge cannot
+        /// SIPTransport.Auto is treated as the default. It is never written, and a merge cannot
         /// reset a set transport back to it.
         /// </summary>
-        private global::Selvato.Server.Sdk.Dotnet.SIPTransport transport_ = global::Selvato.Server.Sdk.Dotnet.SIPTransport.SipTransportAuto;
+        private global::Selvato.Server.Sdk.Dotnet.SIPTransport transport_ = global::Selvato.Server.Sdk.Dotnet.SIPTransport.Auto;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public global::Selvato.Server.Sdk.Dotnet.SIPTransport Transport
         {
@@ -310,7 +310,7 @@ namespace Selvato.Server.Sdk.Dotnet
             hash ^= inboundAddresses_.GetHashCode();
             if (OutboundAddress.Length != 0) hash ^= OutboundAddress.GetHashCode();
             if (OutboundNumber.Length != 0) hash ^= OutboundNumber.GetHashCode();
-            if (Transport != global::Selvato.Server.Sdk.Dotnet.SIPTransport.SipTransportAuto) hash ^= Transport.GetHashCode();
+            if (Transport != global::Selvato.Server.Sdk.Dotnet.SIPTransport.Auto) hash ^= Transport.GetHashCode();
             hash ^= inboundNumbersRegex_.GetHashCode();
             hash ^= inboundNumbers_.GetHashCode();
             if (InboundUsername.Length != 0) hash ^= InboundUsername.GetHashCode();
@@ -392,7 +392,7 @@ namespace Selvato.Server.Sdk.Dotnet
                 output.WriteRawTag(98);
                 output.WriteString(Metadata);
             }
-            if (Transport != global::Selvato.Server.Sdk.Dotnet.SIPTransport.SipTransportAuto)
+            if (Transport != global::Selvato.Server.Sdk.Dotnet.SIPTransport.Auto)
             {
                 // 104 is field 13 with wire type 0 (varint): 13<<3 | 0 = 104.
                 output.WriteRawTag(104);
@@ -433,7 +433,7 @@ namespace Selvato.Server.Sdk.Dotnet
             {
                 size += 1 + pb::CodedOutputStream.ComputeStringSize(OutboundNumber);
             }
-            if (Transport != global::Selvato.Server.Sdk.Dotnet.SIPTransport.SipTransportAuto)
+            if (Transport != global::Selvato.Server.Sdk.Dotnet.SIPTransport.Auto)
             {
                 size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Transport);
             }
@@ -478,7 +478,7 @@ namespace Selvato.Server.Sdk.Dotnet
                 return;
             }
             // Scalars from other win only when they are non-default. A merge can therefore never
-            // clear a field back to empty, TrunkLegacy or SipTransportAuto.
+            // clear a field back to empty, TrunkLegacy or SIPTransport.Auto.
             if (other.SipTrunkId.Length != 0)
             {
                 SipTrunkId = other.SipTrunkId;
@@ -498,7 +498,7 @@ namespace Selvato.Server.Sdk.Dotnet
             {
                 OutboundNumber = other.OutboundNumber;
             }
-            if (other.Transport != global::Selvato.Server.Sdk.Dotnet.SIPTransport.SipTransportAuto)
+            if (other.Transport != global::Selvato.Server.Sdk.Dotnet.SIPTransport.Auto)
             {
                 Transport = other.Transport;
             }

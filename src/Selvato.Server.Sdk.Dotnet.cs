@@ -108,7 +108,7 @@ namespace Selvato.Server.Sdk.Dotnet {
 
     /// <summary>Field number for the "video_layer_mode" field.</summary>
     public const int VideoLayerModeFieldNumber = 5;
-    private global::Selvato.Server.Sdk.Dotnet.VideoLayer.Types.Mode videoLayerMode_ = global::Selvato.Server.Sdk.Dotnet.VideoLayer.Types.Mode.MODE_UNUSED;
+    private global::Selvato.Server.Sdk.Dotnet.VideoLayer.Types.Mode videoLayerMode_ = global::Selvato.Server.Sdk.Dotnet.VideoLayer.Types.Mode.Unused;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::Selvato.Server.Sdk.Dotnet.VideoLayer.Types.Mode VideoLayerMode {
       get { return videoLayerMode_; }
@@ -161,7 +161,7 @@ namespace Selvato.Server.Sdk.Dotnet {
       if (Mid.Length != 0) hash ^= Mid.GetHashCode();
       if (Cid.Length != 0) hash ^= Cid.GetHashCode();
       hash ^= layers_.GetHashCode();
-      if (VideoLayerMode != global::Selvato.Server.Sdk.Dotnet.VideoLayer.Types.Mode.MODE_UNUSED) hash ^= VideoLayerMode.GetHashCode();
+      if (VideoLayerMode != global::Selvato.Server.Sdk.Dotnet.VideoLayer.Types.Mode.Unused) hash ^= VideoLayerMode.GetHashCode();
       if (SdpCid.Length != 0) hash ^= SdpCid.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
@@ -197,7 +197,7 @@ namespace Selvato.Server.Sdk.Dotnet {
       }
       layers_.WriteTo(ref output, _repeated_layers_codec);
       // MODE_UNUSED is the enum's default value, so it is omitted and decodes back to MODE_UNUSED.
-      if (VideoLayerMode != global::Selvato.Server.Sdk.Dotnet.VideoLayer.Types.Mode.MODE_UNUSED) {
+      if (VideoLayerMode != global::Selvato.Server.Sdk.Dotnet.VideoLayer.Types.Mode.Unused) {
         output.WriteRawTag(40);
         output.WriteEnum((int) VideoLayerMode);
       }
@@ -226,7 +226,7 @@ namespace Selvato.Server.Sdk.Dotnet {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(Cid);
       }
       size += layers_.CalculateSize(_repeated_layers_codec);
-      if (VideoLayerMode != global::Selvato.Server.Sdk.Dotnet.VideoLayer.Types.Mode.MODE_UNUSED) {
+      if (VideoLayerMode != global::Selvato.Server.Sdk.Dotnet.VideoLayer.Types.Mode.Unused) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) VideoLayerMode);
       }
       if (SdpCid.Length != 0) {
@@ -255,7 +255,7 @@ namespace Selvato.Server.Sdk.Dotnet {
       // Layers are appended, not replaced. The other scalars below only overwrite when
       // non-default, so a merge can never reset a field back to empty or MODE_UNUSED.
       layers_.Add(other.layers_);
-      if (other.VideoLayerMode != global::Selvato.Server.Sdk.Dotnet.VideoLayer.Types.Mode.MODE_UNUSED) {
+      if (other.VideoLayerMode != global::Selvato.Server.Sdk.Dotnet.VideoLayer.Types.Mode.Unused) {
         VideoLayerMode = other.VideoLayerMode;
       }
       if (other.SdpCid.Length != 0) {

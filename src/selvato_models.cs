@@ -35,7 +35,7 @@ namespace Selvato.Server.Sdk.Dotnet {
     public static pbr::MessageDescriptor Descriptor {
       // This is the index of the message within the file's message list, so it must follow the
       // order of messages in the schema.
-      get { return global::Selvato.Server.Sdk.Dotnet.SelvatoMetricsReflection.Descriptor.MessageTypes[1]; }
+      get { return global::Selvato.Server.Sdk.Dotnet.SelvatoMetricsReflection.Descriptor.MessageTypes[0]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -363,7 +363,7 @@ namespace Selvato.Server.Sdk.Dotnet {
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::Selvato.Server.Sdk.Dotnet.SelvatoMetricsReflection.Descriptor.MessageTypes[2]; }
+      get { return global::Selvato.Server.Sdk.Dotnet.SelvatoMetricsReflection.Descriptor.MessageTypes[1]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
