@@ -83,7 +83,7 @@ namespace Selvato.Server.Sdk.Dotnet {
 
     /// <summary>Field number for the "input_type" field.</summary>
     public const int InputTypeFieldNumber = 1;
-    private global::Selvato.Server.Sdk.Dotnet.IngressInput inputType_ = 0;
+    private global::Selvato.Server.Sdk.Dotnet.IngressInput inputType_ = global::Selvato.Server.Sdk.Dotnet.IngressInput.RtmpInput;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -318,7 +318,7 @@ namespace Selvato.Server.Sdk.Dotnet {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
-      if (InputType != 0) hash ^= InputType.GetHashCode();
+      if (InputType != global::Selvato.Server.Sdk.Dotnet.IngressInput.RtmpInput) hash ^= InputType.GetHashCode();
       if (Url.Length != 0) hash ^= Url.GetHashCode();
       if (Name.Length != 0) hash ^= Name.GetHashCode();
       if (RoomName.Length != 0) hash ^= RoomName.GetHashCode();
@@ -358,7 +358,7 @@ namespace Selvato.Server.Sdk.Dotnet {
       // Fields are written in ascending field number, so Url (9) and ParticipantMetadata (10) come
       // after BypassTranscoding (8), not in declaration order. Each tag is (field << 3) | wire
       // type. For example Url is 9 << 3 | 2 = 74, and Enabled is 12 << 3 | 0 = 96.
-      if (InputType != 0) {
+      if (InputType != global::Selvato.Server.Sdk.Dotnet.IngressInput.RtmpInput) {
         output.WriteRawTag(8);
         output.WriteEnum((int) InputType);
       }
@@ -420,7 +420,7 @@ namespace Selvato.Server.Sdk.Dotnet {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
-      if (InputType != 0) {
+      if (InputType != global::Selvato.Server.Sdk.Dotnet.IngressInput.RtmpInput) {
         // The leading 1 is the tag size. Every field number here is at most 12, and numbers up to
         // 15 fit in one varint byte. A field numbered 16 or above would need 2 bytes in this
         // count.
@@ -478,7 +478,7 @@ namespace Selvato.Server.Sdk.Dotnet {
         return;
       }
       // An enum value of 0 counts as unset and is not merged over an existing value.
-      if (other.InputType != 0) {
+      if (other.InputType != global::Selvato.Server.Sdk.Dotnet.IngressInput.RtmpInput) {
         InputType = other.InputType;
       }
       if (other.Url.Length != 0) {

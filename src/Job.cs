@@ -95,7 +95,7 @@ namespace Selvato.Server.Sdk.Dotnet {
 
     /// <summary>Field number for the "type" field.</summary>
     public const int TypeFieldNumber = 2;
-    private global::Selvato.Server.Sdk.Dotnet.JobType type_ = 0;
+    private global::Selvato.Server.Sdk.Dotnet.JobType type_ = global::Selvato.Server.Sdk.Dotnet.JobType.JtRoom;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::Selvato.Server.Sdk.Dotnet.JobType Type {
@@ -285,7 +285,7 @@ namespace Selvato.Server.Sdk.Dotnet {
       int hash = 1;
       if (Id.Length != 0) hash ^= Id.GetHashCode();
       if (DispatchId.Length != 0) hash ^= DispatchId.GetHashCode();
-      if (Type != 0) hash ^= Type.GetHashCode();
+      if (Type != global::Selvato.Server.Sdk.Dotnet.JobType.JtRoom) hash ^= Type.GetHashCode();
       if (room_ != null) hash ^= Room.GetHashCode();
       if (participant_ != null) hash ^= Participant.GetHashCode();
       if (Namespace.Length != 0) hash ^= Namespace.GetHashCode();
@@ -330,7 +330,7 @@ namespace Selvato.Server.Sdk.Dotnet {
         output.WriteRawTag(10);
         output.WriteString(Id);
       }
-      if (Type != 0) {
+      if (Type != global::Selvato.Server.Sdk.Dotnet.JobType.JtRoom) {
         output.WriteRawTag(16);
         output.WriteEnum((int) Type);
       }
@@ -398,7 +398,7 @@ namespace Selvato.Server.Sdk.Dotnet {
       if (DispatchId.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(DispatchId);
       }
-      if (Type != 0) {
+      if (Type != global::Selvato.Server.Sdk.Dotnet.JobType.JtRoom) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Type);
       }
       if (room_ != null) {
@@ -453,7 +453,7 @@ namespace Selvato.Server.Sdk.Dotnet {
       if (other.DispatchId.Length != 0) {
         DispatchId = other.DispatchId;
       }
-      if (other.Type != 0) {
+      if (other.Type != global::Selvato.Server.Sdk.Dotnet.JobType.JtRoom) {
         Type = other.Type;
       }
       if (other.room_ != null) {

@@ -389,7 +389,7 @@ namespace Selvato.Server.Sdk.Dotnet {
       if (RoomName.Length != 0) hash ^= RoomName.GetHashCode();
       if (Layout.Length != 0) hash ^= Layout.GetHashCode();
       if (AudioOnly != false) hash ^= AudioOnly.GetHashCode();
-      if (AudioMixing != 0) hash ^= AudioMixing.GetHashCode();
+      if (AudioMixing != global::Selvato.Server.Sdk.Dotnet.AudioMixing.DefaultMixing) hash ^= AudioMixing.GetHashCode();
       if (VideoOnly != false) hash ^= VideoOnly.GetHashCode();
       if (CustomBaseUrl.Length != 0) hash ^= CustomBaseUrl.GetHashCode();
       if (outputCase_ == OutputOneofCase.File) hash ^= File.GetHashCode();
@@ -476,7 +476,7 @@ namespace Selvato.Server.Sdk.Dotnet {
       streamOutputs_.WriteTo(ref output, _repeated_streamOutputs_codec);
       segmentOutputs_.WriteTo(ref output, _repeated_segmentOutputs_codec);
       imageOutputs_.WriteTo(ref output, _repeated_imageOutputs_codec);
-      if (AudioMixing != 0) {
+      if (AudioMixing != global::Selvato.Server.Sdk.Dotnet.AudioMixing.DefaultMixing) {
         output.WriteRawTag(120);
         output.WriteEnum((int) AudioMixing);
       }
@@ -504,7 +504,7 @@ namespace Selvato.Server.Sdk.Dotnet {
         // A bool needs one tag byte and one value byte, so this always adds 2.
         size += 1 + 1;
       }
-      if (AudioMixing != 0) {
+      if (AudioMixing != global::Selvato.Server.Sdk.Dotnet.AudioMixing.DefaultMixing) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) AudioMixing);
       }
       if (VideoOnly != false) {
@@ -557,7 +557,7 @@ namespace Selvato.Server.Sdk.Dotnet {
       if (other.AudioOnly != false) {
         AudioOnly = other.AudioOnly;
       }
-      if (other.AudioMixing != 0) {
+      if (other.AudioMixing != global::Selvato.Server.Sdk.Dotnet.AudioMixing.DefaultMixing) {
         AudioMixing = other.AudioMixing;
       }
       if (other.VideoOnly != false) {
